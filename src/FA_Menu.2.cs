@@ -11,18 +11,12 @@ using SolvoRio.Library_Resources.RA_Tools;
 using SolvoRio.Library_Class.ControlForm;
 using SolvoRio.MyCloud.ControlClass;
 
-using SolvoRio.RA_MenuClass;
 using SolvoRio.RA_GetRecord;
-using SolvoRio.RA_TableClass;
-using SolvoRio.RA_DB_SQL;
 using SolvoRio.RA_Menu;
-using SolvoRio.RA_ControlFormClass;
 using SolvoRio.CE_Menu;
 using SolvoRio.My1Port_Menu;
 
 using SolvoRio.My1Port_FA.ApplClass;
-using SolvoRio.My1Port_FA.TrxDBClass.View_CT;
-using SolvoRio.My1Port_FA.ExportBooking.Booking_Entry;
 
 
 namespace My1Port_FAMenu

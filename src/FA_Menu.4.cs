@@ -5,56 +5,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Configuration;
 
-using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using SolvoRio.MyCloud.ControlClass;
 using SolvoRio.LibraryClass.Resources;
-using SolvoRio.LibraryClass.DBLayer;
-using SolvoRio.LibraryClass.ControlForm;
-using SolvoRio.My1Port.Login;
 
-using SolvoRio.MyCloud.Live_SCN;
-using SolvoRio.MyCloud.LivePartner;
-using SolvoRio.CELC_Class.PersonClass;
-using SolvoRio.CELC_Class.TradingPartner;
-using SolvoRio.CELC_Class.TableForm;
-using SolvoRio.CELC_Class.BizPartner;
-using SolvoRio.CELC_Class.GeneralForm;
-using SolvoRio.CELC_Class.OtherForm;
-using SolvoRio.CELC_Class.RA_DBPath;
-using SolvoRio.CC_Class.ParaValue;
-using SolvoRio.My1Port_CDS.SMK_Interface;
 
-using SolvoRio.CE_JRM.EventManager;
 
-using SolvoRio.My1Port_FA.Import_Track;
-using SolvoRio.My1Port_FA.BL_Entry;
-using SolvoRio.My1Port_FA.Import_Submit;
 
-using SolvoRio.My1Port_FA.ROT_Entry;
-using SolvoRio.My1Port_FA.ExportROT_Submit;
 
-using SolvoRio.My1Port_FA.VGM_Entry;
-using SolvoRio.My1Port_FA.eDocDownload;
-using SolvoRio.My1Port_FA.ROT_Records;
-using SolvoRio.My1Port_FA.ExportStatus ;
-using SolvoRio.My1Port_FA.Import_Reports;
 
-using SolvoRio.CELC_Class.ShipmentForm;
-using SolvoRio.MyCloud.CodeList;
-using SolvoRio.LibraryClass.StandardForm;
-using SolvoRio.My1Port_Trx.CTPhoto_Upload;
-using SolvoRio.My1Port_FA.ROT_Reports;
-using SolvoRio.CELC_JRM.RecordInfo;
 
-using SolvoRio.CELC_Class.SMKTable;
-using SolvoRio.CELC_OldCC.CC_Interface;
 
-using SolvoRio.CELC_SMK.ImportJob;
-using SolvoRio.My1Port.APIModule;
-using SolvoRio.My1Port_FA.eGatePass;
 
-using SolvoRio.My1Port_FA.BLTrxUpdate;
 
 namespace My1Port_FAMenu
 {

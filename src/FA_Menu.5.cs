@@ -10,24 +10,8 @@ namespace My1Port_FAMenu
      using System.Windows.Forms;
      using DevExpress.XtraBars;
      using DevExpress.XtraBars.Ribbon;
-     using DevExpress.XtraEditors;
      using System.Drawing.Printing;
-     using SolvoRio.My1Port.APIModule;
-     using SolvoRio.My1Port_FA.BLTrxUpdate;
-     using SolvoRio.My1Port_FA.ExportSubmit;
-     using SolvoRio.My1Port_FA.Import_Submit;
-     using SolvoRio.My1Port_FA.Import_Track;
-     using SolvoRio.My1Port_FA.ExportROT_Submit;
-     using SolvoRio.My1Port_FA.ROT_CTUpdate;
-     using SolvoRio.My1Port_FA.ROT_Records;
-     using SolvoRio.My1Port_FA.eDocDownload;
      using SolvoRio.MyCloud.ControlClass;
-     using SolvoRio.CELC_Class.BizPartner;
-     using SolvoRio.CELC_Class.RA_DBPath;
-     using SolvoRio.CELC_Class.SMKTable;
-     using SolvoRio.CELC_Class.OtherForm;
-     using SolvoRio.CELC_Class.ShipmentForm;
-     using SolvoRio.CELC_Class.PersonClass;
      using SolvoRio.LibraryClass.Resources;
      #endregion
 

@@ -3,32 +3,13 @@ using System.Windows.Forms;
 //SolvoRio
 using SolvoRio.Library_Resources;
 using SolvoRio.MyCloud.ControlClass;
-using SolvoRio.My1Port.API_Module;
 using SolvoRio.Library.DBLayer;
-using SolvoRio.Library_Resources.Web_Lib;
-using SolvoRio.Library.StandardForm;
 using SolvoRio.Library_Class.ControlForm;
-using SolvoRio.Library_Class.GeneralForm;
-using SolvoRio.Library_Class.GeneralForm.DynamicQuery;
-using SolvoRio.Library_Class.GeneralForm.RA_MessageBox;
-using SolvoRio.Library_Class.OtherForm;
-using SolvoRio.Library_Class.SSO;
-using SolvoRio.MyCloud.TradingPartner;
-using SolvoRio.JRM_Internal;
-using SolvoRio.MyCloud.LivePartner;
-using SolvoRio.MyCloud.CodeList;
-using SolvoRio.CE_JRM.EventManager;
-using SolvoRio.CE_JRM.DataEntry;
-using SolvoRio.CELC_JRM.RecordInfo;
-using SolvoRio.CC_Class.ParaValue;
-using SolvoRio.My1Port_FA.TrxDBClass;
-using SolvoRio.CELC_OldCC.CC_Interface;
 
 
 //XtraForm
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.Utils;
