@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -32,6 +33,21 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean AllowFormGlass;
 
         public RibbonForm() { Skin(); }
+
+        // A form that its own Load closes just stays closed. Mono throws going on to show it, and the
+        // message loop that runs it never ends (its quit message goes to the closed form): unhook it.
+        protected override void SetVisibleCore(bool value)
+        {
+            try { base.SetVisibleCore(value); }
+            catch (ObjectDisposedException) when (IsDisposed) { }
+            if (!IsDisposed) return;
+            const BindingFlags any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+            Type thread = typeof(Application).GetNestedType("MWFThread", any);
+            var run = (ApplicationContext)thread.GetProperty("Context", any).GetValue(thread.GetProperty("Current", any).GetValue(null));
+            if (run == null || run.MainForm != this) return;
+            run.MainForm = null;
+            Application.ExitThread();
+        }
 
         internal void Skin()
         {

@@ -292,8 +292,8 @@ namespace SolvoRio.RA_CargoDeclare
 {
     public static class ImportFrom_CDS
     {
-        public static void K1_Decl(Form uFrm) { Module_Screen.Open(uFrm, "CDS K1", typeof(ImportFrom_CDS)); }
-        public static void K2_Decl(Form uFrm) { Module_Screen.Open(uFrm, "SMK K2", typeof(ImportFrom_CDS)); }
+        public static void K1_Decl(Form uFrm) { Module_Screen.Open(uFrm, "Cargo Declare K1", typeof(ImportFrom_CDS)); }
+        public static void K2_Decl(Form uFrm) { Module_Screen.Open(uFrm, "Cargo Declare K2", typeof(ImportFrom_CDS)); }
     }
 }
 
