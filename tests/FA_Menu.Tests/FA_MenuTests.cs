@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using SolvoRio.Library_Class.ControlForm;
 using SolvoRio.Library_Resources;
