@@ -24,8 +24,8 @@ namespace My1Port_FAMenu.Tests
 
         string Shown(string item)
         {
-            object o = Find(item);
-            return o is ToolStripItem ? ((ToolStripItem)o).Text : o == null ? null : ((Control)o).Text;
+            ToolStripItem o = Find(item);
+            return o == null ? null : o.Text;
         }
 
         int Syncs { get { return Messages.Count(m => m.Contains("recorded")); } }
@@ -122,7 +122,7 @@ namespace My1Port_FAMenu.Tests
         {
             Start();
             Color before = Field<RibbonControl>("ribbonControl1").BackColor;
-            ToolStripItem skin = Clickable().OfType<ToolStripItem>().First(i => i.Text == "Office 2007 Black");
+            ToolStripItem skin = Clickable().First(i => i.Text == "Office 2007 Black");
             skin.PerformClick();
             Color picked = Field<RibbonControl>("ribbonControl1").BackColor;
             Assert.NotEqual(before, picked);

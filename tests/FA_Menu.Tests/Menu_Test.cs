@@ -99,60 +99,43 @@ namespace My1Port_FAMenu.Tests
             }
         }
 
-        // Everything the user can see and click in the menu window: controls and tool strip items,
-        // those in drop-downs included, while every level above them is shown.
-        protected IEnumerable<object> Clickable()
+        // Every tool strip item the user can see and click in the menu window, those in drop-downs
+        // included, while every level above it is shown.
+        protected IEnumerable<ToolStripItem> Clickable()
         {
-            foreach (Control c in Controls(Menu).Where(c => c.Visible && c.Enabled))
-            {
-                yield return c;
-                if (c is ToolStrip)
-                    foreach (object o in Items(((ToolStrip)c).Items)) yield return o;
-            }
+            return Controls(Menu).OfType<ToolStrip>().Where(c => c.Visible && c.Enabled).SelectMany(c => Items(c.Items));
         }
 
-        static IEnumerable<object> Items(ToolStripItemCollection items)
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
         {
             foreach (ToolStripItem i in items)
             {
                 if (!i.Available || !i.Enabled) continue;
                 yield return i;
                 if (i is ToolStripDropDownItem)
-                    foreach (object o in Items(((ToolStripDropDownItem)i).DropDownItems)) yield return o;
+                    foreach (ToolStripItem o in Items(((ToolStripDropDownItem)i).DropDownItems)) yield return o;
             }
-        }
-
-        static object Tag(object o)
-        {
-            return o is Control ? ((Control)o).Tag : ((ToolStripItem)o).Tag;
-        }
-
-        static void Click_On(object o)
-        {
-            if (o is ToolStripItem) ((ToolStripItem)o).PerformClick();
-            else if (o is Button) ((Button)o).PerformClick();
-            else o.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { EventArgs.Empty });
         }
 
         // The element that shows the item, on whichever page tab it is; null when none can be reached.
-        protected object Find(string item)
+        protected ToolStripItem Find(string item)
         {
             object bar = Field<object>(item);
-            foreach (object page in Clickable().Where(o => Tag(o) is DevExpress.XtraBars.Ribbon.RibbonPage).ToList())
+            foreach (ToolStripItem page in Clickable().Where(o => o.Tag is DevExpress.XtraBars.Ribbon.RibbonPage).ToList())
             {
-                object found = Clickable().FirstOrDefault(o => Tag(o) == bar);
+                ToolStripItem found = Clickable().FirstOrDefault(o => o.Tag == bar);
                 if (found != null) return found;
-                Click_On(page);
+                page.PerformClick();
             }
-            return Clickable().FirstOrDefault(o => Tag(o) == bar);
+            return Clickable().FirstOrDefault(o => o.Tag == bar);
         }
 
         protected void Click(string item, params Action<Form>[] replies)
         {
-            object found = Find(item);
+            ToolStripItem found = Find(item);
             if (found == null) throw new InvalidOperationException(item + " can't be reached in the menu");
             foreach (Action<Form> a in replies) answers.Enqueue(a);
-            Click_On(found);
+            found.PerformClick();
             Application.DoEvents();
         }
 
