@@ -153,7 +153,17 @@ namespace My1Port_FAMenu.Tests
             Assert.False(Menu.Visible);
             for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(100);
             Thread.Sleep(200);
-            Process.Start("pkill", "-f RAUpdate_MainShell.exe").WaitForExit();
+            // end only the update manager this menu started, by its id: a child of this process, its command line ending with this run's program folder
+            string parent = "\nPPid:\t" + Process.GetCurrentProcess().Id + "\n";
+            foreach (string proc in Directory.GetDirectories("/proc"))
+            {
+                int id;
+                string cmd, status;
+                try { cmd = File.ReadAllText(Path.Combine(proc, "cmdline")).Replace('\0', ' ').Trim(); status = File.ReadAllText(Path.Combine(proc, "status")); }
+                catch (Exception) { continue; }
+                if (int.TryParse(Path.GetFileName(proc), out id) && status.Contains(parent) && cmd.Contains("RAUpdate_MainShell.exe")
+                    && cmd.EndsWith(" PKN_FA_R3;PKNET_FA;" + Application.StartupPath)) Process.GetProcessById(id).Kill();
+            }
             Assert.Equal("PKN_FA_R3;PKNET_FA;" + Application.StartupPath, File.ReadAllText(log).Trim());
         }
 
