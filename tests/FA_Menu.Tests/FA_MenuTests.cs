@@ -154,17 +154,18 @@ namespace My1Port_FAMenu.Tests
             for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(100);
             Thread.Sleep(200);
             // end only the update manager this menu started, by its id: a child of this process, its command line ending with this run's program folder
+            string arguments = "PKN_FA_R3;PKNET_FA;" + Application.StartupPath;
             string parent = "\nPPid:\t" + Process.GetCurrentProcess().Id + "\n";
             foreach (string proc in Directory.GetDirectories("/proc"))
             {
                 int id;
                 string cmd, status;
+                if (!int.TryParse(Path.GetFileName(proc), out id)) continue;
                 try { cmd = File.ReadAllText(Path.Combine(proc, "cmdline")).Replace('\0', ' ').Trim(); status = File.ReadAllText(Path.Combine(proc, "status")); }
                 catch (Exception) { continue; }
-                if (int.TryParse(Path.GetFileName(proc), out id) && status.Contains(parent) && cmd.Contains("RAUpdate_MainShell.exe")
-                    && cmd.EndsWith(" PKN_FA_R3;PKNET_FA;" + Application.StartupPath)) Process.GetProcessById(id).Kill();
+                if (status.Contains(parent) && cmd.Contains("RAUpdate_MainShell.exe") && cmd.EndsWith(" " + arguments)) Process.GetProcessById(id).Kill();
             }
-            Assert.Equal("PKN_FA_R3;PKNET_FA;" + Application.StartupPath, File.ReadAllText(log).Trim());
+            Assert.Equal(arguments, File.ReadAllText(log).Trim());
         }
 
         [Fact]
