@@ -327,7 +327,7 @@ namespace My1Port_FAMenu
             My1Port_SignIn.Password = MyLicKey_Info.Password;
             My1Port_SignIn.User_ID = MyLicKey_Info.User_ID;
             My1Port_SignIn.Module_ID = "PKNet_FA";
-            My1Port_SignIn.License_No = GlobalParameter.License_No;
+            My1Port_SignIn.License_No = MyLicKey_Info.Serial_No;
 
 
             GlobalParameter.OnlineID = PKNet_UserProfile.PKNet_OnlineID;
