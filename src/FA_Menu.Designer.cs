@@ -910,9 +910,9 @@ namespace My1Port_FAMenu
             this.VslMovement_MenuItem.Caption = "Vessel Movement";
             this.VslMovement_MenuItem.Glyph = ((System.Drawing.Image)(resources.GetObject("VslMovement_MenuItem.Glyph")));
             this.VslMovement_MenuItem.Id = 12;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeCodeAndExportItems();
+            this.InitializeImportAndStatusItems();
+            this.InitializeRibbonPages();
         }
     }
 }

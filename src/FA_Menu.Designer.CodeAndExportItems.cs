@@ -28,7 +28,7 @@ namespace My1Port_FAMenu
         /// resource key, so renaming an item means renaming its resources too. A "true" in
         /// LinkPersistInfo starts a new group in that submenu.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCodeAndExportItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(FA_Menu));
             this.VslMovement_MenuItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("VslMovement_MenuItem.LargeGlyph")));

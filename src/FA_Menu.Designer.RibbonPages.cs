@@ -2,7 +2,7 @@ namespace My1Port_FAMenu
 {
     partial class FA_Menu
     {
-        private void InitializeComponentPart4()
+        private void InitializeRibbonPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FA_Menu));
 

@@ -21,7 +21,7 @@ namespace My1Port_FAMenu
 
           //This method is required by the Visual Designer to correctly display the components.
 
-          private void InitializeComponentPart3()
+          private void InitializeImportAndStatusItems()
           {
                System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(My1Port_FAMenu.FA_Menu));
                ((DevExpress.XtraBars.BarItem)(this.barButtonItem26)).LargeGlyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem26.LargeGlyph")));
